@@ -13,7 +13,7 @@ namespace TrialApp
     {
         /// <summary>
         /// Threads started by the current run. SimRun_Thread removes them once they are no longer
-        /// alive.
+        /// alive. Locked while it is changed or read by another thread.
         /// </summary>
         List <Thread> simManagerThread = new List<Thread>();
         List<SimManager> simManagersList = new List<SimManager>();
@@ -118,6 +118,7 @@ namespace TrialApp
             // thread in the list has ended. Join returns false on timeout, so it retries until the
             // thread is really done.
             quitF = true;
+            lock (simManagerThread)
             for (int qMeDaddy = 0; qMeDaddy < simManagerThread.Count; qMeDaddy++)
             { 
                 while (!simManagerThread[qMeDaddy].Join(100000000)) { };
@@ -131,8 +132,9 @@ namespace TrialApp
         { 
             thisSimManager.StartSimulations();
             // p is the last pause state sent, so "Pause" and "UnPause" go out once per toggle
-            // rather than on every pass.
-            bool p = pauseF;
+            // rather than on every pass. A trial starts unpaused, so one started while Pause is on
+            // is paused on the first pass.
+            bool p = false;
             while (!thisSimManager.aProcess.HasExited)
             {
                 if (pauseF!=p)
@@ -154,16 +156,17 @@ namespace TrialApp
             int aliveThreads = 0;
             for (int loopCounter = 0; loopCounter < SimParameters.trialsCounts; loopCounter++)
             {
-                // quitF is set by the Stop button. It is cleared here and again after the loop so
-                // that the next Run starts with it unset.
+                // quitF is set by the Stop button. It is cleared here, after the loop and on Run.
                 if (quitF) { quitF = false; break; }
                 SimManager currentSimManager = new SimManager(loopCounter, tempPath);
-                
+                lock (simManagerThread)
+                {
                     // currentSimManager is declared inside the loop, so each lambda captures its
                     // own instance rather than the last one created.
                     simManagerThread.Add(new Thread(() => SimManagerThreadHandler(currentSimManager)));
                 
-                simManagerThread[simManagerThread.Count - 1].Start();
+                    simManagerThread[simManagerThread.Count - 1].Start();
+                }
                 // Leaves about one second between launches, even when the throttle limit has not
                 // been reached.
                 Thread.Sleep(1000);
@@ -176,6 +179,7 @@ namespace TrialApp
                     do
                     {
                         aliveThreads = 0;
+                        lock (simManagerThread)
                         for(int i = 0; i < simManagerThread.Count;i++)
                         {
                             if(simManagerThread[i].IsAlive)
@@ -205,6 +209,8 @@ namespace TrialApp
                 Directory.CreateDirectory(SimParameters.dataSavePathFinal);
             }
             SaveConfig(SimParameters.dataSavePathFinal + "\\SimConfig.txt");
+            // A Stop pressed when no run was left to clear it must not stop this run.
+            quitF = false;
             // Trials are launched off the UI thread so that the Pause and Stop buttons keep
             // responding while the throttle loop waits.
             Thread th = new Thread(() => SimRun_Thread());
@@ -287,6 +293,7 @@ namespace TrialApp
             {
                 parallelExecFlag = true;
                 instanceInterval.Enabled = true;
+                SimParameters.instanceIntervals = Convert.ToInt32(instanceInterval.Value);
             }
             else
             {

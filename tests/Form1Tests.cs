@@ -217,6 +217,15 @@ namespace TrialApp.Tests
                 Assert.False(File.Exists(app.DataFile("Trial_1.txt")));
                 app.Click("PauseButton");
                 Assert.True(OpenForm.WaitFor(() => File.Exists(app.DataFile("Trial_1.txt")), 30));
+
+                // A trial run while Pause is on starts held.
+                File.Delete(app.DataFile("Trial_1.txt"));
+                app.Click("PauseButton");
+                app.Click("SimRunButton");
+                Thread.Sleep(4000);
+                Assert.False(File.Exists(app.DataFile("Trial_1.txt")));
+                app.Click("PauseButton");
+                Assert.True(OpenForm.WaitFor(() => File.Exists(app.DataFile("Trial_1.txt")), 30));
             }
         }
 
