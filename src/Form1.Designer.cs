@@ -446,7 +446,7 @@ namespace TrialApp
             this.configTextBox.Size = new Size(275, 180);
             this.configTextBox.TabIndex = 6;
             this.configTextBox.Text = "Test";
-            this.configTextBox.TextChanged += new EventHandler(this.textBox1_TextChanged);
+            this.configTextBox.TextChanged += new EventHandler(this.configTextBox_TextChanged);
             // 
             // label3
             // 
@@ -548,7 +548,7 @@ namespace TrialApp
             this.obstacleCheck.Size = new Size(15, 14);
             this.obstacleCheck.TabIndex = 30;
             this.obstacleCheck.UseVisualStyleBackColor = true;
-            this.obstacleCheck.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.obstacleCheck.CheckedChanged += new EventHandler(this.obstacleCheck_CheckedChanged);
             // 
             // label5
             // 
@@ -825,7 +825,7 @@ namespace TrialApp
             this.rangeBar.Size = new Size(110, 45);
             this.rangeBar.TabIndex = 39;
             this.rangeBar.Value = 2;
-            this.rangeBar.Scroll += new EventHandler(this.trackBar1_Scroll);
+            this.rangeBar.Scroll += new EventHandler(this.rangeBar_Scroll);
             // 
             // MultiTargetRobotCount
             // 
@@ -1103,7 +1103,7 @@ namespace TrialApp
             this.ParallelExec.Size = new Size(15, 14);
             this.ParallelExec.TabIndex = 32;
             this.ParallelExec.UseVisualStyleBackColor = true;
-            this.ParallelExec.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged_1);
+            this.ParallelExec.CheckedChanged += new EventHandler(this.ParallelExec_CheckedChanged);
             this.ParallelExec.Anchor = AnchorStyles.None;
             // 
             // startTrial
@@ -1126,7 +1126,7 @@ namespace TrialApp
                 0,
                 0
             });
-            this.startTrial.ValueChanged += new EventHandler(this.numericUpDown1_ValueChanged_1);
+            this.startTrial.ValueChanged += new EventHandler(this.startTrial_ValueChanged);
             // 
             // label31
             // 
@@ -1271,7 +1271,7 @@ namespace TrialApp
             this.bothStop.TabStop = true;
             this.bothStop.Text = "Both";
             this.bothStop.UseVisualStyleBackColor = true;
-            this.bothStop.CheckedChanged += new EventHandler(this.radioButton2_CheckedChanged);
+            this.bothStop.CheckedChanged += new EventHandler(this.bothStop_CheckedChanged);
             // 
             // targetStop
             // 
@@ -1296,7 +1296,7 @@ namespace TrialApp
             this.timeStop.TabStop = true;
             this.timeStop.Text = "Iterations";
             this.timeStop.UseVisualStyleBackColor = true;
-            this.timeStop.CheckedChanged += new EventHandler(this.radioButton1_CheckedChanged);
+            this.timeStop.CheckedChanged += new EventHandler(this.timeStop_CheckedChanged);
             // 
             // label21
             // 
@@ -1366,7 +1366,7 @@ namespace TrialApp
                 0,
                 0
             });
-            this.trialsCount.ValueChanged += new EventHandler(this.numericUpDown1_ValueChanged);
+            this.trialsCount.ValueChanged += new EventHandler(this.trialsCount_ValueChanged);
             // 
             // label19
             // 
@@ -1414,7 +1414,7 @@ namespace TrialApp
             this.PauseButton.TabIndex = 23;
             this.PauseButton.Text = "Pause/ UnPause";
             this.PauseButton.UseVisualStyleBackColor = false;
-            this.PauseButton.Click += new EventHandler(this.button2_Click);
+            this.PauseButton.Click += new EventHandler(this.PauseButton_Click);
             // 
             // StopSimsButton
             // 
@@ -1428,7 +1428,7 @@ namespace TrialApp
             this.StopSimsButton.TabIndex = 24;
             this.StopSimsButton.Text = "Stop Sim.";
             this.StopSimsButton.UseVisualStyleBackColor = false;
-            this.StopSimsButton.Click += new EventHandler(this.button3_Click);
+            this.StopSimsButton.Click += new EventHandler(this.StopSimsButton_Click);
             // 
             // label28
             // 

@@ -108,20 +108,20 @@ namespace TrialApp
                 Directory.CreateDirectory(savePath);
             }
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void PauseButton_Click(object sender, EventArgs e)
         {
             pauseF = pauseF ? false : true;
         }
-        private void button3_Click(object sender, EventArgs e)
+        private void StopSimsButton_Click(object sender, EventArgs e)
         {
             // Every worker thread reads this flag. The loop below blocks the UI thread until each
             // thread in the list has ended. Join returns false on timeout, so it retries until the
             // thread is really done.
             quitF = true;
             lock (simManagerThread)
-            for (int qMeDaddy = 0; qMeDaddy < simManagerThread.Count; qMeDaddy++)
+            for (int i = 0; i < simManagerThread.Count; i++)
             { 
-                while (!simManagerThread[qMeDaddy].Join(100000000)) { };
+                while (!simManagerThread[i].Join(100000000)) { };
             }
         }
         /// <summary>
@@ -274,7 +274,7 @@ namespace TrialApp
         {
 
         }
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void trialsCount_ValueChanged(object sender, EventArgs e)
         {
             SimParameters.trialsCounts = Convert.ToInt32(trialsCount.Value);
             BuildConfigFile();
@@ -287,7 +287,7 @@ namespace TrialApp
         {
 
         }
-        private void checkBox1_CheckedChanged_1(object sender, EventArgs e)
+        private void ParallelExec_CheckedChanged(object sender, EventArgs e)
         {
             if (ParallelExec.Checked)
             {
@@ -303,7 +303,7 @@ namespace TrialApp
                 SimParameters.instanceIntervals = 1;
             }
         }
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void timeStop_CheckedChanged(object sender, EventArgs e)
         {
             // CheckedChanged fires on both the button being checked and the one being cleared. The
             // guard lets only the checked button write the criterion.
@@ -320,7 +320,7 @@ namespace TrialApp
             }
             BuildConfigFile();
         }
-        private void numericUpDown1_ValueChanged_1(object sender, EventArgs e)
+        private void startTrial_ValueChanged(object sender, EventArgs e)
         {
             SimParameters.startTrials = Convert.ToInt32(startTrial.Value);
             BuildConfigFile();
@@ -372,7 +372,7 @@ namespace TrialApp
                 SaveConfig(SimParameters.configSaveName);
             }
         }
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void rangeBar_Scroll(object sender, EventArgs e)
         {
             // rangeBar runs from 1 to 10 (TrackBar's default maximum), so the range runs from 100
             // to 1000, matching the labels under the bar.
@@ -410,7 +410,7 @@ namespace TrialApp
             SimParameters.targetPerc = (float)(Convert.ToSingle(targetPercent.Value));
             BuildConfigFile();
         }
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void bothStop_CheckedChanged(object sender, EventArgs e)
         {
             if (bothStop.Checked)
             {
@@ -466,7 +466,7 @@ namespace TrialApp
             SimParameters.targ3 = Convert.ToInt32(YellowTargetCount.Value);
             BuildConfigFile();
         }
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void obstacleCheck_CheckedChanged(object sender, EventArgs e)
         {
             if (obstacleCheck.Checked)
             {
@@ -488,7 +488,7 @@ namespace TrialApp
         }
         private void ScenarioSelection_SelectedIndexChanged(object sender, EventArgs e)
         {
-            String temp = ScenarioSelection.Text;
+            String scenarioName = ScenarioSelection.Text;
             // Robot counts are re-read from the controls so that SimParameters matches them
             // whatever the scenario.
             ignorantRobotCount.Enabled = true;
@@ -503,11 +503,11 @@ namespace TrialApp
             SimParameters.r2 = Convert.ToInt32(greenRobotCount.Value);
             SimParameters.r3 = Convert.ToInt32(yellowRobotCount.Value);
             SimParameters.r4 = Convert.ToInt32(orangeRobotCount.Value);
-            if (temp == "No Learning")
+            if (scenarioName == "No Learning")
             {
                 SimParameters.selectedScenario = "NL";
             }
-            else if (temp == "Ephimeral Learning")
+            else if (scenarioName == "Ephimeral Learning")
             {
                 SimParameters.selectedScenario = "EL";
                 // Only Ephemeral Learning uses a memory duration. It restarts at 1000 each time it
@@ -516,19 +516,19 @@ namespace TrialApp
                 memorySizeSelect.Enabled = true;
                 SimParameters.memoryDuration = 1000;
             }
-            else if (temp == "Regular Learning")
+            else if (scenarioName == "Regular Learning")
             {
                 SimParameters.selectedScenario = "RL";
                 MemoryDuration.Enabled = false;
                 SimParameters.memoryDuration = -1;
             }
-            else if (temp == "Passive Learning (With Buffer)")
+            else if (scenarioName == "Passive Learning (With Buffer)")
             {
                 SimParameters.selectedScenario = "PLB";
                 MemoryDuration.Enabled = false;
                 SimParameters.memoryDuration = -1;
             }
-            else if (temp == "Passive Learning (Without Buffer)")
+            else if (scenarioName == "Passive Learning (Without Buffer)")
             {
                 SimParameters.selectedScenario = "PL";
                 MemoryDuration.Enabled = false;
@@ -573,7 +573,7 @@ namespace TrialApp
         {
 
         }
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void configTextBox_TextChanged(object sender, EventArgs e)
         {
 
         }
