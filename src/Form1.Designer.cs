@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Security;
 using System.Windows.Forms;
 using TrialApp.Properties;
 
@@ -198,8 +197,7 @@ namespace TrialApp
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && components != null;
-            if (flag)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Security.Permissions;
-using System.Security.Policy;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -333,7 +331,7 @@ namespace TrialApp
                 SimParameters.target = true;
                 timeDuration.Enabled = false;
                 targetPercent.Enabled = true;
-                SimParameters.targetPerc = (float)(Convert.ToSingle(targetPercent.Value));
+                SimParameters.targetPerc = Convert.ToSingle(targetPercent.Value);
                 // Iteration duration is zeroed because only the target percentage stops a trial in
                 // this mode.
                 SimParameters.iterDura = 0;
@@ -407,7 +405,7 @@ namespace TrialApp
         }
         private void targetPercent_ValueChanged(object sender, EventArgs e)
         {
-            SimParameters.targetPerc = (float)(Convert.ToSingle(targetPercent.Value));
+            SimParameters.targetPerc = Convert.ToSingle(targetPercent.Value);
             BuildConfigFile();
         }
         private void bothStop_CheckedChanged(object sender, EventArgs e)
@@ -419,7 +417,7 @@ namespace TrialApp
                 timeDuration.Enabled = true;
                 targetPercent.Enabled = true;
                 SimParameters.iterDura = Convert.ToInt32(timeDuration.Value);
-                SimParameters.targetPerc = (float)(Convert.ToSingle(targetPercent.Value));
+                SimParameters.targetPerc = Convert.ToSingle(targetPercent.Value);
             }
             BuildConfigFile();
         }
